@@ -1,0 +1,33 @@
+using System;
+using UnityEngine;
+using Unity.VisualScripting;
+using UnityEngine.Events;
+
+using UnityEngine.Scripting;
+
+using System.Reflection;
+
+namespace Unity.VisualScripting.Generated.Aot
+{
+    /// <summary>
+    /// Preserve stops code stripping from removing the class even though nothing calls it.
+    /// </summary>
+    [Preserve]
+    public class AotStubs
+    {
+        [Preserve]
+        public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
+        {
+            UnityEngine.Object a = default;
+            UnityEngine.Object b = default;
+            // Uses the operator so it is kept in the build.
+            _ = a != b;
+
+            // Constructing the generic invoker makes the AOT compiler emit code for this exact
+            // type combination, which reflection-based graph calls need at runtime.
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> f6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            f6.Invoke(default, a, b);
+            f6.Invoke(default);
+        }
+    }
+}
