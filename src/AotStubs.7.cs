@@ -6,12 +6,9 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     /// <summary>
     /// Nothing calls these methods for their results. Their bodies let the linker and the
-    /// ahead-of-time compiler see each operator call and each closed generic invoker type. Preserve
-    /// on the class keeps the type itself through managed code stripping even though no code
-    /// references it.
+    /// ahead-of-time compiler see each operator call and each closed generic invoker type.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// C# operators are static and bound to the type that declares them. A Slider inequality

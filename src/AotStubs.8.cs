@@ -9,11 +9,7 @@ using System.Reflection;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-    /// <summary>
-    /// Preserve stops code stripping from removing the class even though nothing calls it.
-    /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()

@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// class.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub exists only so the ahead-of-time compiler sees these exact calls and generic
