@@ -2,7 +2,7 @@
 // names, so that the stubs compile and bind to the operators and attribute they name.
 using System;
 
-#pragma warning disable CS0660, CS0661 // Like Unity's, this Object defines == and != without Equals.
+#pragma warning disable CS0660, CS0661 // src/ names == and != only, not Equals or GetHashCode.
 namespace UnityEngine
 {
     public class Object
