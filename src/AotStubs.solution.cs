@@ -792,8 +792,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 		
 		/// <summary>
-		/// Keeps == for Slider. This class has no != stub for Slider, so that operator is not
-		/// preserved by this class.
+		/// Keeps == for Slider. Its != stub is UnityEngine_UI_Slider_op_Inequality in AotStubs.7.cs.
 		/// </summary>
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_Slider_op_Equality()
