@@ -34,7 +34,7 @@ namespace UnityEngine.Scripting
     }
 }
 
-// src/AotStubs.8.cs has `using UnityEngine.Events;` and uses nothing from it.
+// src/AotStubs.UIBehaviour.cs has `using UnityEngine.Events;` and uses nothing from it.
 namespace UnityEngine.Events
 {
 }

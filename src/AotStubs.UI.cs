@@ -792,7 +792,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 		
 		/// <summary>
-		/// Keeps == for Slider. Its != stub is UnityEngine_UI_Slider_op_Inequality in AotStubs.7.cs.
+		/// Keeps == for Slider. Its != stub is UnityEngine_UI_Slider_op_Inequality in
+		/// AotStubs.EventSystems.cs.
 		/// </summary>
 		[UnityEngine.Scripting.PreserveAttribute]
 		public static void UnityEngine_UI_Slider_op_Equality()
