@@ -22,7 +22,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This makes the build reference the == overload declared on UnityEngine.Object. That
             // overload also counts a destroyed object as equal to null. With both operands null,
             // as here, it yields true.
-            bool o = x == y;
+            bool result = x == y;
             // The ahead-of-time compiler only emits code for the generic instantiations it can see
             // in compiled code. Naming StaticFunctionInvoker with exactly these type arguments is
             // what keeps the invoker a graph needs for this operator. The last type argument is
@@ -48,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object y = default(UnityEngine.Object);
             // Inequality is the negation of the same overloaded comparison, so two null operands
             // give false.
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -64,8 +64,8 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object exists = default(UnityEngine.Object);
             // The explicit cast goes through the implicit bool conversion on UnityEngine.Object,
             // which is the existence check a graph uses. It returns false for null and for
-            // destroyed objects, so o is false here.
-            bool o = (bool)exists;
+            // destroyed objects, so result is false here.
+            bool result = (bool)exists;
             // Existence checks take one operand, so this invoker has two type arguments, the
             // Object input and the bool result. Equality and inequality use three.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // parameters stay UnityEngine.Object, not Terrain.
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -94,7 +94,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -107,7 +107,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // true.
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -216,7 +216,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -252,7 +252,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -288,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -299,7 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -310,7 +310,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -360,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -382,7 +382,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -406,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -417,7 +417,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -477,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -513,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -524,7 +524,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CanvasGroup_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CanvasRenderer_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -595,7 +595,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -608,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Canvas_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -644,7 +644,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -655,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -666,7 +666,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -679,7 +679,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
@@ -690,7 +690,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -701,7 +701,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x != y;
+            bool result = x != y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);
@@ -714,21 +714,21 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIDocument_op_Implicit()
         {
             UnityEngine.Object exists = default(UnityEngine.Object);
-            bool o = (bool)exists;
+            bool result = (bool)exists;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
         }
 
         /// <summary>
-        /// UIDocument equality. Two null references compare equal, so o is true.
+        /// UIDocument equality. Two null references compare equal, so result is true.
         /// </summary>
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_UIDocument_op_Equality()
         {
             UnityEngine.Object x = default(UnityEngine.Object);
             UnityEngine.Object y = default(UnityEngine.Object);
-            bool o = x == y;
+            bool result = x == y;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
             invoker.Invoke(null, x, y);
             invoker.Invoke(null);

@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// UnityEngine.Object's op_Equality. Replacing it with ReferenceEquals or an "is null"
 			// test would compile to a plain reference check and no longer reference the operator.
 			// That operator also treats destroyed objects as equal to null.
-			var ret3 = a == b;
+			var result = a == b;
 			// Constructing the invoker with these exact type arguments makes the ahead-of-time
 			// compiler emit native code for this closed generic type. An ahead-of-time build
 			// cannot create a generic instantiation at run time that it never saw while compiling.
@@ -43,7 +43,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			UnityEngine.Object b = null;
 			// Same shape as the equality stub, but for op_Inequality. Writing != rather than !(a
 			// == b) is what references this operator.
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -56,7 +56,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			// The explicit cast goes through UnityEngine.Object's implicit bool operator, the
 			// op_Implicit this stub keeps. For Unity objects that operator gives false for null
 			// and for destroyed instances.
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			// One argument plus a bool result makes an invoker instantiation distinct from the
 			// two-argument one used by the equality and inequality stubs.
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -74,7 +74,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_Dropdown_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -106,7 +106,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -127,7 +127,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_FontAsset_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -149,7 +149,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -159,7 +159,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_InputField_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_InputValidator_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -223,7 +223,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -234,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -245,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -277,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SelectionCaret_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -298,7 +298,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -309,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -319,7 +319,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_Settings_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -330,7 +330,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -341,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -351,7 +351,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SpriteAnimator_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -373,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SpriteAsset_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -394,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_StyleSheet_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -437,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -447,7 +447,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SubMesh_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -458,7 +458,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -469,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_SubMeshUI_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -490,7 +490,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -501,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -511,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void TMPro_TMP_Text_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -522,7 +522,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -533,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Button_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -560,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -571,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Dropdown_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -592,7 +592,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -603,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_Graphic_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -624,7 +624,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -635,7 +635,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a != b;
+			var result = a != b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);
@@ -645,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 		public static void UnityEngine_UI_GraphicRaycaster_op_Implicit() {
 			
 			UnityEngine.Object a = null;
-			var ret3 = (bool)a;
+			var result = (bool)a;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a);
 			inv.Invoke(null);
@@ -656,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 			
 			UnityEngine.Object a = null;
 			UnityEngine.Object b = null;
-			var ret3 = a == b;
+			var result = a == b;
 			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, a, b);
 			inv.Invoke(null);

@@ -21,9 +21,9 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Constructing the generic invoker makes the AOT compiler emit code for this exact
             // type combination, which reflection-based graph calls need at runtime.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> f6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
-            f6.Invoke(default, a, b);
-            f6.Invoke(default);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(default(MethodInfo));
+            invoker.Invoke(default, a, b);
+            invoker.Invoke(default);
         }
     }
 }
