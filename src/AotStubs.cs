@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
 {
     /// <summary>
     /// Preserve on the class keeps the managed code stripper from removing the type as a whole.
-    /// Nothing in the shown code calls these methods, so without it the linker could drop the whole
-    /// class.
+    /// Nothing calls these methods, so without it the linker could drop the whole class.
     /// </summary>
     [Preserve]
     public partial class AotStubs
